@@ -1,0 +1,7 @@
+namespace Widgets {
+	public class SimpleButton : Button {
+		protected override void Click() {
+			OnComplete();
+		}
+	}
+}
