@@ -2,7 +2,6 @@
 using System.Reflection;
 using DG.Tweening;
 using UnityEngine;
-
 namespace UnityEngine {
 	public class MonoBehaviour {
 		public GameObject gameObject;
@@ -20,10 +19,7 @@ namespace UnityEngine {
 			(component as MonoBehaviour)?.gameObject = this;
 			_components.Add(component);
 			for (var type = typeof(T); type != null; type = type.BaseType)
-				if (type.GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) is { } awake) {
-					awake.Invoke(component, null);
-					break;
-				}
+				type.GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)?.Invoke(component, null);
 			return component;
 		}
 	}
@@ -46,15 +42,13 @@ namespace UnityEngine {
 		public void Play() => isPlaying = true;
 	}
 	public class SerializeField : Attribute { }
-	public class RequireComponent : Attribute {
-		public RequireComponent(Type type) { }
-	}
+	public class RequireComponent(Type type) : Attribute { }
 }
-
 namespace DG.Tweening {
 	public delegate void TweenCallback();
 	public class Tweener {
 		internal static List<Tweener> Running = new();
+		internal object Target;
 		internal Action End;
 		internal Tweener(Action end) {
 			End = end;
@@ -67,22 +61,20 @@ namespace DG.Tweening {
 		}
 	}
 	public static class ShortcutExtensions {
-		public static Tweener DOLocalMoveY(this Transform target, float endValue, float duration) => new(() => target.localPosition.y = endValue);
-		public static Tweener DOColor(this UILabel target, Color endValue, float duration) => new(() => target.color = endValue);
+		public static Tweener DOLocalMoveY(this Transform target, float endValue, float duration) => new(() => target.localPosition.y = endValue) { Target = target };
+		public static Tweener DOColor(this UILabel target, Color endValue, float duration) => new(() => target.color = endValue) { Target = target };
+		public static void DOKill(this object target) => Tweener.Running.RemoveAll(t => t.Target == target);
 	}
 	public static class DOTween {
 		public static void CompleteAll() {
-			var running = Tweener.Running.ToArray();
-			Tweener.Running.Clear();
-			foreach (var tween in running) tween.End();
+			foreach (var tween in Tweener.Running.ToArray())
+				if (Tweener.Running.Remove(tween)) tween.End();
 		}
 	}
 }
-
 namespace Zenject {
 	public class InjectAttribute : Attribute { }
 }
-
 public class UILabel {
 	public string text;
 	public Color color;

@@ -19,6 +19,8 @@ namespace Mirotia.Effects
 				this._last = value;
 			}
 			// Reset so every call replays from the origin, fully transparent.
+			base.transform.DOKill();
+			this._label.DOKill();
 			base.transform.localPosition = Vector3.zero;
 			this._label.color = new Color(1f, 1f, 1f, 0f);
 
