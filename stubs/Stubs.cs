@@ -55,7 +55,7 @@ namespace DG.Tweening {
 			Running.Add(this);
 		}
 		public Tweener SetEase(AnimationCurve curve) => this;
-		public Tweener OnComplete<T>(TweenCallback action) {
+		public Tweener OnComplete(TweenCallback action) {
 			End += action.Invoke;
 			return this;
 		}

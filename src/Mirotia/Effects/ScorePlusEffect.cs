@@ -26,7 +26,7 @@ namespace Mirotia.Effects
 
             base.transform.DOLocalMoveY(200f, 0.75f).SetEase(this._position);
             // Shares the rise's 0.75s, so hiding lands at the top.
-            this._label.DOColor(new Color(1f, 1f, 1f, 1f), 0.75f).SetEase(this._color).OnComplete<Tweener>(new TweenCallback(this.Deactivate));
+            this._label.DOColor(new Color(1f, 1f, 1f, 1f), 0.75f).SetEase(this._color).OnComplete(this.Deactivate);
             base.gameObject.SetActive(true);
 		}
 
